@@ -3,6 +3,8 @@ using System.ComponentModel;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
+[assembly: WebResource("BRABELIA.Component.Calendar.js", "text/javascript")]
+
 namespace BRABELIA.Component
 {
 
