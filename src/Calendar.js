@@ -1,0 +1,6 @@
+// The calendar of every DateTextBox.
+function DateTextBox_setDate(box)
+{
+    box.type = "date";
+    box.showPicker();
+}

@@ -12,3 +12,12 @@ test("boxes open the calendar", async () =>
     assert.equal(await page.locator("[onclick*=DateTextBox_setDate]").count(), 2);
     assert.equal(await page.locator("script[src*=WebResource]").count(), 1);
 });
+
+test("the day picked is posted", async () =>
+{
+    await page.click("#To");
+    assert.equal(await page.$eval("#To", box => box.type + box.value), "date2026-12-14");
+    await page.fill("#To", "2027-01-15");
+    await page.click("#Send");
+    assert.equal(await page.$eval("#To", box => box.type + box.value), "text2027-01-15");
+});
