@@ -5,7 +5,7 @@ $(dll): src/*
 	mcs -t:library -r:System.Web -out:$@ -res:src/Calendar.js,BRABELIA.Component.Calendar.js src/*.cs
 
 run: $(dll)
-	fastcgi-mono-server4 /applications=/:example /socket=tcp & nginx -c $$PWD/example/nginx.conf
+	nginx -c $$PWD/example/nginx.conf & fastcgi-mono-server4 /applications=/:example /socket=tcp
 
 test: $(dll)
 	setsid $(MAKE) run & \
